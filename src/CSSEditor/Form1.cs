@@ -6,6 +6,9 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace CSSEditor
@@ -153,6 +156,14 @@ namespace CSSEditor
             }
 
             setStatusBarMessage();
+
+            // The nine kinds of element outlining take their tags from the outline menu's items,
+            // in order; the last, all elements, has no item that turns it on.
+            ToolStripMenuItem[] outlineMenuItems = { outlineDivElementscssbar, outlineImagescssbar, outlineFramescssbar, outlineToolStripMenuItem1, outlineTableThTdTrToolStripMenuItem, outlineIframeFrameFramesetToolStripMenuItem, outlineImgToolStripMenuItem, outlineAToolStripMenuItem, outlineAllElementscssbar };
+            for (int a = 0; a < outlineTypes.Length; a++)
+            {
+                outlineTypes[a] = new outlineType(outlineMenuItems[a].Text);
+            }
 
             // A value of -1 marks a slot that has no count yet.
             for (int a = 0; a < fromStyleTagCSSCount.Length; a++)
@@ -490,6 +501,124 @@ namespace CSSEditor
 
 
             wf.Hide();
+        }
+
+        /// <summary>
+        /// Builds the CSS pane for the page that both engines now show: a tab with an editor for
+        /// each style sheet of the first engine's document, and for each sheet that one imports,
+        /// then switches both engines to the temporary copies that the editors write.
+        /// </summary>
+        private void finishNav()
+        {
+            // Starts from a clean pane, so that no tab of an earlier page is left.
+            cssTabs.TabPages.Clear();
+            Array.Clear(cssTextBoxes, 0, cssTextBoxes.Length);
+            Array.Clear(cssTextBoxesDoc, 0, cssTextBoxesDoc.Length);
+            Array.Clear(mozElements, 0, mozElements.Length);
+            Array.Clear(isFromStyleSheet, 0, isFromStyleSheet.Length);
+            for (int a = 0; a < fromStyleTagCSSCount.Length; a++)
+            {
+                fromStyleTagCSSCount[a] = -1;
+            }
+            cssGlobalCounter = 0;
+            failedCSSCount = 0;
+
+            mshtml.IHTMLStyleSheetsCollection ieSheets = ((mshtml.IHTMLDocument2)IE.Document.DomDocument).styleSheets;
+            mshtml.IHTMLStyleSheetsCollection mozSheets = ((mshtml.IHTMLDocument2)moz.Document).styleSheets;
+            for (int a = 0; a < ieSheets.length; a++)
+            {
+                int cssCount = cssGlobalCounter;
+                loadStyleSheetTab(ieSheets.item(a), IE.Document.Url, -1);
+                // Both engines show the same page, so their sheets match one to one.
+                if (a < mozSheets.length)
+                {
+                    mozElements[cssCount] = mozSheets.item(a).owningElement;
+                }
+                // The first engine's sheet keeps none of its own rules: updateCSS imports the
+                // temporary copy in their place.
+                ieSheets.item(a).cssText = "";
+            }//For each style sheet
+
+            if (failedCSSCount > 0)
+            {
+                toolStripStatusLabel1.Text = failedCSSCount + " style sheet(s) could not be loaded.";
+            }
+            updatePreviewTimer.Enabled = true;
+            browserChangesAllowed = false;
+            updateCSS();
+        }
+
+        /// <summary>
+        /// Gives a style sheet the next sheet number, its text, its temporary copy and a tab with
+        /// its editor, then does the same for each sheet it imports. importedBy is the number of
+        /// the sheet that imports it, or -1.
+        /// </summary>
+        private void loadStyleSheetTab(mshtml.IHTMLStyleSheet sheet, Uri baseUrl, int importedBy)
+        {
+            int cssCount = cssGlobalCounter;
+            cssGlobalCounter++;
+            isFromStyleSheet[cssCount] = (importedBy != -1);
+            fromStyleTagCSSCount[cssCount] = importedBy;
+            cssOrigInnerHTML[cssCount] = sheet.owningElement.innerHTML;
+
+            string cssText = "";
+            string tabName = "inline style";
+            if ((importedBy != -1) || (sheet.owningElement.tagName.ToLower() == "link"))
+            {
+                cssURLsOrig[cssCount] = sheet.href;
+                Uri cssUrl = new Uri(baseUrl, sheet.href);
+                baseUrl = cssUrl;
+                cssURLsOrigAbsolute[cssCount] = cssUrl.AbsoluteUri;
+                tabName = Path.GetFileName(cssUrl.LocalPath);
+                try
+                {
+                    using (WebClient cssClient = new WebClient())
+                    {
+                        cssClient.Encoding = Encoding.UTF8;
+                        cssText = cssClient.DownloadString(cssUrl);
+                    }
+                }
+                catch
+                {
+                    // The tab stays, empty, so that every sheet keeps its number.
+                    failedCSSCount++;
+                }
+            }
+            else
+            {
+                cssText = cssOrigInnerHTML[cssCount];
+            }//If linked or imported
+            cssURLs[cssCount] = workingDIR + "\\" + cssCount + "_" + Regex.Replace(tabName, @"[^\w.-]", "_") + ".cssvista-css";
+
+            ActiproSoftware.SyntaxEditor.SyntaxEditor editor = new ActiproSoftware.SyntaxEditor.SyntaxEditor();
+            cssTextBoxes[cssCount] = editor;
+            cssTextBoxesDoc[cssCount] = editor.Document;
+            editor.Dock = DockStyle.Fill;
+            editor.DocumentSyntaxLanguageLoading += new EventHandler<ActiproSoftware.SyntaxEditor.SyntaxLanguageEventArgs>(editor_DocumentSyntaxLanguageLoading);
+            editor.Document.LoadLanguage(languagePath + "CSS.xml");
+            editor.Text = cssText;
+            editor.Tag = sheet;
+            editor.TextChanged += new EventHandler(css_TextChanged);
+            editor.KeyPress += new KeyPressEventHandler(css_KeyPress);
+            editor.Trigger += new EventHandler<ActiproSoftware.SyntaxEditor.TriggerEventArgs>(editor_Trigger);
+            editor.KeyTyping += new EventHandler<ActiproSoftware.SyntaxEditor.KeyTypingEventArgs>(editor_KeyTyping);
+            editor.SmartIndent += new EventHandler<ActiproSoftware.SyntaxEditor.SmartIndentEventArgs>(editor_SmartIndent);
+            cssTabPages[cssCount] = new TabPage(tabName);
+            cssTabPages[cssCount].Controls.Add(editor);
+            cssTabs.TabPages.Add(cssTabPages[cssCount]);
+
+            // Each imported sheet gets a tab of its own; its @import line is kept so that the
+            // importing sheet's copy can import the imported sheet's copy instead.
+            for (int a = 0; a < sheet.imports.length; a++)
+            {
+                mshtml.IHTMLStyleSheet importedSheet = sheet.imports.item(a);
+                Match importLine = Regex.Match(cssText, @"@import[^;]*" + Regex.Escape(importedSheet.href) + @"[^;]*;");
+                if (importLine.Success)
+                {
+                    origImportLine[cssGlobalCounter] = importLine.Value;
+                    loadStyleSheetTab(importedSheet, baseUrl, cssCount);
+                }
+            }//For each import
         }
 
         public void loadCSSEditor()
@@ -1307,11 +1436,17 @@ namespace CSSEditor
 
         private void toggleElementOutlining(bool turnOn, string[] tagNames)
         {
-
-
-
-
-
+            // Each kind of outlining keeps one visible outline rule for its tags, under the tag
+            // list, while it is on.
+            string tagList = string.Join(", ", tagNames);
+            if (turnOn == true)
+            {
+                tagsHash[tagList] = tagList + " {outline: 1px solid red;}\r\n";
+            }
+            else
+            {
+                tagsHash.Remove(tagList);
+            }
         }
 
         private void SaveFTPBtn_Click(object sender, EventArgs e)
@@ -1438,59 +1573,69 @@ namespace CSSEditor
                     {
                         // Only the first sheet gets a minimal rule so the page still renders with
                         // plain default text; every other sheet is emptied.
-                        mySW.Write("html {font-size: 16px; font-family: Times New Roman;}");
+                        cssBuffers[a] = "html {font-size: 16px; font-family: Times New Roman;}";
                     }
                     else
                     {
-                        mySW.Write("");
+                        cssBuffers[a] = "";
                     }
+                    mySW.Write(cssBuffers[a]);
                     mySW.Close();
 
-                    if (isFromStyleSheet[a] == false)
+                    applyCSSFile(a);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Makes both engines apply sheet a's temporary copy as it is written now; an imported
+        /// sheet is applied through the sheet that imports it.
+        /// </summary>
+        private void applyCSSFile(int a)
+        {
+            if (isFromStyleSheet[a] == false)
+            {
+                // The inline style element is rewritten only while its text, ignoring
+                // newlines, carriage returns and tabs, still matches what was recorded
+                // last time; any other difference sends it down the import-only branch.
+                if ((mozElements[a] != null) && (mozElements[a].tagName.ToLower() == "style") && (mozElements[a] != null) && (mozElements[a].innerHTML.Replace("\n", "").Replace("\r", "").Replace("\t", "") == cssOrigInnerHTML[a].Replace("\n", "").Replace("\r", "").Replace("\t", "")))
+                {
+                    try
                     {
-                        // The inline style element is rewritten only while its text, ignoring
-                        // newlines, carriage returns and tabs, still matches what was recorded
-                        // last time; any other difference sends it down the import-only branch.
-                        if ((mozElements[a] != null) && (mozElements[a].tagName.ToLower() == "style") && (mozElements[a] != null) && (mozElements[a].innerHTML.Replace("\n", "").Replace("\r", "").Replace("\t", "") == cssOrigInnerHTML[a].Replace("\n", "").Replace("\r", "").Replace("\t", "")))
+                        // At most one import is kept on the sheet stored in the editor's
+                        // Tag: the old one at index 0 is removed before the new file is
+                        // added at index 0.
+                        if (((mshtml.IHTMLStyleSheetsCollection)((mshtml.IHTMLStyleSheet)cssTextBoxes[a].Tag).imports).length > 0)
+                            ((mshtml.IHTMLStyleSheet)cssTextBoxes[a].Tag).removeImport(0);
+                        ((mshtml.IHTMLStyleSheet)cssTextBoxes[a].Tag).addImport(@"file:///" + cssURLs[a].Replace(@"\", @"/") + @"?NOCACHE" + rnd.Next(100, 99999), 0);
+                        mozElements[a].innerHTML = cssBuffers[a];
+                        // Record the text read back from the element rather than the
+                        // buffer, so the next comparison is against what the engine
+                        // actually holds.
+                        cssOrigInnerHTML[a] = mozElements[a].innerHTML;
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+                else
+                {
+                    try
+                    {
+                        if (((mshtml.IHTMLStyleSheetsCollection)((mshtml.IHTMLStyleSheet)cssTextBoxes[a].Tag).imports).length > 0)
+                            ((mshtml.IHTMLStyleSheet)cssTextBoxes[a].Tag).removeImport(0);
+                        ((mshtml.IHTMLStyleSheet)cssTextBoxes[a].Tag).addImport(@"file:///" + cssURLs[a].Replace(@"\", @"/") + @"?NOCACHE" + rnd.Next(100, 99999), 0);
+                        try
                         {
-                            try
-                            {
-                                // At most one import is kept on the sheet stored in the editor's
-                                // Tag: the old one at index 0 is removed before the new file is
-                                // added at index 0.
-                                if (((mshtml.IHTMLStyleSheetsCollection)((mshtml.IHTMLStyleSheet)cssTextBoxes[a].Tag).imports).length > 0)
-                                    ((mshtml.IHTMLStyleSheet)cssTextBoxes[a].Tag).removeImport(0);
-                                ((mshtml.IHTMLStyleSheet)cssTextBoxes[a].Tag).addImport(@"file:///" + cssURLs[a].Replace(@"\", @"/") + @"?NOCACHE" + rnd.Next(100, 99999), 0);
-                                mozElements[a].innerHTML = cssBuffers[a];
-                                // Record the text read back from the element rather than the
-                                // buffer, so the next comparison is against what the engine
-                                // actually holds.
-                                cssOrigInnerHTML[a] = mozElements[a].innerHTML;
-                            }
-                            catch (Exception)
-                            {
-                            }
+                            // Pointing the element's href at the rewritten file with a
+                            // fresh NOCACHE value forces the linked sheet to reload;
+                            // failure here is ignored so the import above still stands.
+                            mozElements[a].setAttribute("href", @"file:///" + cssURLs[a].Replace(@"\", @"/") + @"?NOCACHE" + rnd.Next(100, 99999), 5);
                         }
-                        else
-                        {
-                            try
-                            {
-                                if (((mshtml.IHTMLStyleSheetsCollection)((mshtml.IHTMLStyleSheet)cssTextBoxes[a].Tag).imports).length > 0)
-                                    ((mshtml.IHTMLStyleSheet)cssTextBoxes[a].Tag).removeImport(0);
-                                ((mshtml.IHTMLStyleSheet)cssTextBoxes[a].Tag).addImport(@"file:///" + cssURLs[a].Replace(@"\", @"/") + @"?NOCACHE" + rnd.Next(100, 99999), 0);
-                                try
-                                {
-                                    // Pointing the element's href at the rewritten file with a
-                                    // fresh NOCACHE value forces the linked sheet to reload;
-                                    // failure here is ignored so the import above still stands.
-                                    mozElements[a].setAttribute("href", @"file:///" + cssURLs[a].Replace(@"\", @"/") + @"?NOCACHE" + rnd.Next(100, 99999), 5);
-                                }
-                                catch { }
-                            }
-                            catch
-                            {
-                            }
-                        }
+                        catch { }
+                    }
+                    catch
+                    {
                     }
                 }
             }
@@ -1619,6 +1764,62 @@ namespace CSSEditor
 
 
             setStatusBarMessage();
+        }
+
+        /// <summary>
+        /// Applies every editor's current text to both engines: each sheet's temporary copy is
+        /// written, with its imports pointed at the imported sheets' copies, and applied. The
+        /// rules of the outlining kinds that are on, and the rule that hides images, go after the
+        /// page's own CSS, at the end of the last sheet's copy and never in an editor.
+        /// </summary>
+        private void updateCSS()
+        {
+            if (applyCSS == false)
+            {
+                // While Disable CSS is on, the sheets stay disabled.
+                disableCSScssbar_Click(disableCSScssbar, EventArgs.Empty);
+                return;
+            }
+
+            updatingCSS = true;
+            string addedRules = "";
+            for (int a = 0; a < outlineTypes.Length; a++)
+            {
+                toggleElementOutlining(outlineTypes[a].active, outlineTypes[a].tags);
+            }
+            foreach (string outlineRule in tagsHash.Values)
+            {
+                addedRules += outlineRule;
+            }
+            if (showImages == false)
+            {
+                addedRules += "img {visibility: hidden;}\r\n";
+            }
+
+            // Walks the sheets from last to first, as disableCSScssbar_Click does, so that an
+            // imported sheet's copy is written before the sheet that imports it is reloaded.
+            bool addedRulesWritten = false;
+            for (int a = cssGlobalCounter - 1; a > -1; a--)
+            {
+                cssBuffers[a] = cssTextBoxes[a].Text;
+                for (int b = a + 1; b < cssGlobalCounter; b++)
+                {
+                    if (fromStyleTagCSSCount[b] == a)
+                    {
+                        cssBuffers[a] = cssBuffers[a].Replace(origImportLine[b], "@import url(\"file:///" + cssURLs[b].Replace(@"\", @"/") + "\");");
+                    }
+                }
+                if ((isFromStyleSheet[a] == false) && (addedRulesWritten == false))
+                {
+                    cssBuffers[a] += "\r\n" + addedRules;
+                    addedRulesWritten = true;
+                }
+                File.WriteAllText(cssURLs[a], cssBuffers[a]);
+                applyCSSFile(a);
+            }//For each sheet
+
+            previewIsStale = false;
+            updatingCSS = false;
         }
 
         private void updatePreviewTimer_Tick(object sender, EventArgs e)
