@@ -246,8 +246,12 @@ namespace CSSEditor
                     f.Delete();
                 }
                 // Application.Exit is called from inside the closing handler and is skipped if a
-                // delete throws.
-                Application.Exit();
+                // delete throws, or if Application.Exit is what closes the window, which would
+                // call this handler again without end.
+                if (e.CloseReason != CloseReason.ApplicationExitCall)
+                {
+                    Application.Exit();
+                }
             }
             catch 
             {
