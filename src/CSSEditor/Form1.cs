@@ -1984,6 +1984,13 @@ namespace CSSEditor
                 // instead of letting the form or toolbar consume them.
                 return true;
             }
+
+            public override Size GetPreferredSize(Size constrainedSize)
+            {
+                // The box keeps the width it is given: Mono's hosted text box reports no
+                // preferred width, and the toolbar would lay the box out with none.
+                return new Size(Control.Width, base.GetPreferredSize(constrainedSize).Height);
+            }
         }
 
         private enum AppAction
