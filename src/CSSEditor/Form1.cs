@@ -928,6 +928,7 @@ namespace CSSEditor
                             editorMemberList.Add(new ActiproSoftware.SyntaxEditor.IntelliPromptMemberListItem("caption-side", memberListPropertyImageIndex));
                             editorMemberList.Add(new ActiproSoftware.SyntaxEditor.IntelliPromptMemberListItem("clear", memberListPropertyImageIndex));
                             editorMemberList.Add(new ActiproSoftware.SyntaxEditor.IntelliPromptMemberListItem("clip", memberListPropertyImageIndex));
+                            editorMemberList.Add(new ActiproSoftware.SyntaxEditor.IntelliPromptMemberListItem("color", memberListPropertyImageIndex));
                             editorMemberList.Add(new ActiproSoftware.SyntaxEditor.IntelliPromptMemberListItem("content", memberListPropertyImageIndex));
                             editorMemberList.Add(new ActiproSoftware.SyntaxEditor.IntelliPromptMemberListItem("counter-increment", memberListPropertyImageIndex));
                             editorMemberList.Add(new ActiproSoftware.SyntaxEditor.IntelliPromptMemberListItem("counter-reset", memberListPropertyImageIndex));
