@@ -147,6 +147,13 @@ namespace StandIns
             }
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                loadTimer.Dispose();
+            base.Dispose(disposing);
+        }
+
         private void document_Changed(object sender, EventArgs e)
         {
             view.Text = document.ToText();

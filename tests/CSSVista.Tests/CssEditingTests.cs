@@ -26,8 +26,15 @@ namespace CSSVista.Tests
             Host.Run(() =>
             {
                 using (PageServer server = PageServer.WithThreeSheets())
-                using (App app = EditThreeSheets(server))
+                using (App app = new App())
                 {
+                    app.WaitForPage(app.Form.homeURL);
+                    app.IE.Navigate(server.Address + "page.html");
+                    app.WaitForPage(server.Address + "page.html");
+                    app.Click("toolStripButton10");
+                    Assert.True(app.Get<Form>("wf").Visible);
+                    app.WaitUntil(() => app.Get<ToolStripButton>("toolStripButton10").Checked, "the CSS editor");
+                    Assert.False(app.Get<Form>("wf").Visible);
                     TabControl cssTabs = app.Get<TabControl>("cssTabs");
                     Assert.Equal(new[] { "main.css", "extra.css", "inline style" }, new[] { cssTabs.TabPages[0].Text, cssTabs.TabPages[1].Text, cssTabs.TabPages[2].Text });
                     Assert.Equal(server.Files["main.css"], app.Editor(0).Text);
