@@ -140,6 +140,18 @@ namespace CSSVista.Tests
         }
 
         /// <summary>
+        /// Starts CSSVista, lets it reach its start page, then goes to the address.
+        /// </summary>
+        public static App StartOn(string address)
+        {
+            App app = new App();
+            app.WaitForPage(app.Form.homeURL);
+            app.IE.Navigate(address);
+            app.WaitForPage(address);
+            return app;
+        }
+
+        /// <summary>
         /// Opens the CSS editor on the page shown, as the Edit CSS button does, and waits for it.
         /// </summary>
         public void EditCSS()

@@ -12,10 +12,7 @@ namespace CSSVista.Tests
         /// </summary>
         internal static App EditThreeSheets(PageServer server)
         {
-            App app = new App();
-            app.WaitForPage(app.Form.homeURL);
-            app.IE.Navigate(server.Address + "page.html");
-            app.WaitForPage(server.Address + "page.html");
+            App app = App.StartOn(server.Address + "page.html");
             app.EditCSS();
             return app;
         }
@@ -26,11 +23,8 @@ namespace CSSVista.Tests
             Host.Run(() =>
             {
                 using (PageServer server = PageServer.WithThreeSheets())
-                using (App app = new App())
+                using (App app = App.StartOn(server.Address + "page.html"))
                 {
-                    app.WaitForPage(app.Form.homeURL);
-                    app.IE.Navigate(server.Address + "page.html");
-                    app.WaitForPage(server.Address + "page.html");
                     app.Click("toolStripButton10");
                     Assert.True(app.Get<Form>("wf").Visible);
                     app.WaitUntil(() => app.Get<ToolStripButton>("toolStripButton10").Checked, "the CSS editor");
@@ -56,18 +50,17 @@ namespace CSSVista.Tests
             Host.Run(() =>
             {
                 using (PageServer server = new PageServer())
-                using (App app = new App())
                 {
                     server.Files["page.html"] = "<title>Missing</title><link rel=\"stylesheet\" href=\"missing.css\"><link rel=\"stylesheet\" href=\"b.css\">";
                     server.Files["b.css"] = "b { x: y; }";
-                    app.WaitForPage(app.Form.homeURL);
-                    app.IE.Navigate(server.Address + "page.html");
-                    app.WaitForPage(server.Address + "page.html");
-                    app.EditCSS();
-                    Assert.Equal("1 style sheet(s) could not be loaded.", app.Get<ToolStripStatusLabel>("toolStripStatusLabel1").Text);
-                    Assert.Equal("", app.Editor(0).Text);
-                    Assert.Equal("b { x: y; }", app.Editor(1).Text);
-                    Assert.Contains("b { x: y; }", app.MozView);
+                    using (App app = App.StartOn(server.Address + "page.html"))
+                    {
+                        app.EditCSS();
+                        Assert.Equal("1 style sheet(s) could not be loaded.", app.Get<ToolStripStatusLabel>("toolStripStatusLabel1").Text);
+                        Assert.Equal("", app.Editor(0).Text);
+                        Assert.Equal("b { x: y; }", app.Editor(1).Text);
+                        Assert.Contains("b { x: y; }", app.MozView);
+                    }
                 }
             });
         }

@@ -16,37 +16,36 @@ namespace CSSVista.Tests
             Host.Run(() =>
             {
                 using (PageServer server = new PageServer())
-                using (App app = new App())
                 {
                     server.Files["page.html"] = "<title>Two sheets</title><link rel=\"stylesheet\" href=\"a.css\"><style>h1 { color:red; } em { color: green; }</style>";
                     server.Files["a.css"] = "p { color: red; } /* Red */";
-                    app.WaitForPage(app.Form.homeURL);
-                    app.IE.Navigate(server.Address + "page.html");
-                    app.WaitForPage(server.Address + "page.html");
-                    app.EditCSS();
-                    app.Shortcut(Keys.Control | Keys.F);
-                    FindReplaceForm find = Application.OpenForms.OfType<FindReplaceForm>().Single();
+                    using (App app = App.StartOn(server.Address + "page.html"))
+                    {
+                        app.EditCSS();
+                        app.Shortcut(Keys.Control | Keys.F);
+                        FindReplaceForm find = Application.OpenForms.OfType<FindReplaceForm>().Single();
 
-                    App.Control<TextBox>(find, "findBox").Text = "red";
-                    App.Control<TextBox>(find, "replaceBox").Text = "blue";
-                    App.Control<Button>(find, "replaceAllBtn").PerformClick();
-                    Assert.Equal("3 occurrence(s) replaced.", app.Messages.Last());
-                    Assert.Equal("p { color: blue; } /* blue */", app.Editor(0).Text);
-                    Assert.Equal("h1 { color:blue; } em { color: green; }", app.Editor(1).Text);
-                    Assert.True(app.Get<bool>("previewIsStale"));
+                        App.Control<TextBox>(find, "findBox").Text = "red";
+                        App.Control<TextBox>(find, "replaceBox").Text = "blue";
+                        App.Control<Button>(find, "replaceAllBtn").PerformClick();
+                        Assert.Equal("3 occurrence(s) replaced.", app.Messages.Last());
+                        Assert.Equal("p { color: blue; } /* blue */", app.Editor(0).Text);
+                        Assert.Equal("h1 { color:blue; } em { color: green; }", app.Editor(1).Text);
+                        Assert.True(app.Get<bool>("previewIsStale"));
 
-                    App.Control<TextBox>(find, "findBox").Text = "green";
-                    App.Control<Button>(find, "findNextBtn").PerformClick();
-                    Assert.Equal(1, app.Get<TabControl>("cssTabs").SelectedIndex);
-                    Assert.Equal("green", app.Editor(1).SelectedText);
+                        App.Control<TextBox>(find, "findBox").Text = "green";
+                        App.Control<Button>(find, "findNextBtn").PerformClick();
+                        Assert.Equal(1, app.Get<TabControl>("cssTabs").SelectedIndex);
+                        Assert.Equal("green", app.Editor(1).SelectedText);
 
-                    App.Control<TextBox>(find, "findBox").Text = "purple";
-                    App.Control<Button>(find, "findNextBtn").PerformClick();
-                    Assert.Equal("\"purple\" was not found.", app.Messages.Last());
-                    find.Close();
+                        App.Control<TextBox>(find, "findBox").Text = "purple";
+                        App.Control<Button>(find, "findNextBtn").PerformClick();
+                        Assert.Equal("\"purple\" was not found.", app.Messages.Last());
+                        find.Close();
 
-                    app.Shortcut(Keys.Control | Keys.F);
-                    Assert.Equal("purple", App.Control<TextBox>(Application.OpenForms.OfType<FindReplaceForm>().Single(), "findBox").Text);
+                        app.Shortcut(Keys.Control | Keys.F);
+                        Assert.Equal("purple", App.Control<TextBox>(Application.OpenForms.OfType<FindReplaceForm>().Single(), "findBox").Text);
+                    }
                 }
             });
         }
