@@ -22,13 +22,17 @@ namespace ActiproSoftware.SyntaxEditor
     }
 
     /// <summary>
-    /// A list shown at the caret: Enter or a double click inserts the chosen item, Escape closes it.
+    /// A list shown at the caret that leaves the typing to the editor: the word typed since it
+    /// opened selects the first item that starts with it; Enter, Tab or a double click replaces
+    /// that word with the chosen item, Escape or any character that can't be part of a word
+    /// closes it.
     /// </summary>
     public class IntelliPromptMemberList
     {
         private readonly SyntaxEditor editor;
         private readonly List<IntelliPromptMemberListItem> items = new List<IntelliPromptMemberListItem>();
         private ListBox list;
+        private int wordStart;
 
         internal IntelliPromptMemberList(SyntaxEditor editor)
         {
@@ -61,20 +65,91 @@ namespace ActiproSoftware.SyntaxEditor
                 list.ItemHeight = Math.Max(18, editor.Font.Height + 2);
                 list.Size = new Size(220, list.ItemHeight * 10 + 4);
                 list.DrawItem += list_DrawItem;
-                list.KeyDown += list_KeyDown;
+                list.TabStop = false;
                 list.DoubleClick += list_DoubleClick;
-                list.LostFocus += list_LostFocus;
+                list.GotFocus += list_GotFocus;
+                editor.LostFocus += editor_LostFocus;
                 editor.Controls.Add(list);
             }
             list.Items.Clear();
             list.Items.AddRange(items.ToArray());
             list.SelectedIndex = 0;
+            wordStart = editor.SelectionStart;
 
             Point caret = editor.GetPositionFromCharIndex(Math.Max(0, editor.SelectionStart - 1));
             list.Location = new Point(Math.Max(0, Math.Min(caret.X, editor.ClientSize.Width - list.Width)), Math.Max(0, Math.Min(caret.Y + editor.Font.Height, editor.ClientSize.Height - list.Height)));
             list.Visible = true;
             list.BringToFront();
-            list.Focus();
+        }
+
+        /// <summary>
+        /// A key pressed in the editor while the list is shown: Up, Down, PageUp and PageDown move
+        /// in the list, Enter and Tab insert the chosen item, Escape closes it. True when the list
+        /// took the key.
+        /// </summary>
+        internal bool ProcessKey(Keys keyData)
+        {
+            if (list == null || !list.Visible)
+                return false;
+            int page = Math.Max(1, list.ClientSize.Height / list.ItemHeight - 1);
+            switch (keyData)
+            {
+                case Keys.Up:
+                    Move(-1);
+                    break;
+                case Keys.Down:
+                    Move(1);
+                    break;
+                case Keys.PageUp:
+                    Move(-page);
+                    break;
+                case Keys.PageDown:
+                    Move(page);
+                    break;
+                case Keys.Enter:
+                case Keys.Tab:
+                    Complete();
+                    break;
+                case Keys.Escape:
+                    Close();
+                    break;
+                default:
+                    return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// A character typed in the editor: one that can't be part of a word closes the list
+        /// before it is typed.
+        /// </summary>
+        internal void ProcessChar(char keyChar)
+        {
+            if (list != null && list.Visible && !char.IsControl(keyChar) && !char.IsLetterOrDigit(keyChar) && keyChar != '-')
+                Close();
+        }
+
+        /// <summary>
+        /// After the editor's text changed: selects the first item that starts with the word typed
+        /// since the list opened, or none; the caret back before that word closes the list.
+        /// </summary>
+        internal void SelectTypedWord()
+        {
+            if (list == null || !list.Visible)
+                return;
+            int caret = editor.SelectionStart;
+            if (caret < wordStart)
+            {
+                Close();
+                return;
+            }
+            string word = editor.Text.Substring(wordStart, caret - wordStart);
+            list.SelectedIndex = items.FindIndex(item => item.Text.StartsWith(word, StringComparison.OrdinalIgnoreCase));
+        }
+
+        private void Move(int rows)
+        {
+            list.SelectedIndex = Math.Max(0, Math.Min(list.Items.Count - 1, list.SelectedIndex + rows));
         }
 
         private void Close()
@@ -84,8 +159,8 @@ namespace ActiproSoftware.SyntaxEditor
         }
 
         /// <summary>
-        /// Inserts the chosen item at the caret: its pre-text before and its post-text after the
-        /// caret when it has them, else its text.
+        /// Replaces the word typed since the list opened with the chosen item: its pre-text before
+        /// and its post-text after the caret when it has them, else its text.
         /// </summary>
         private void Complete()
         {
@@ -93,6 +168,7 @@ namespace ActiproSoftware.SyntaxEditor
             Close();
             if (item == null)
                 return;
+            editor.Select(wordStart, Math.Max(0, editor.SelectionStart - wordStart));
             if (item.PreText != null || item.PostText != null)
             {
                 string preText = item.PreText ?? "";
@@ -106,28 +182,26 @@ namespace ActiproSoftware.SyntaxEditor
             }
         }
 
-        private void list_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                e.Handled = true;
-                Complete();
-            }
-            else if (e.KeyCode == Keys.Escape)
-            {
-                e.Handled = true;
-                Close();
-            }
-        }
-
         private void list_DoubleClick(object sender, EventArgs e)
         {
             Complete();
         }
 
-        private void list_LostFocus(object sender, EventArgs e)
+        /// <summary>
+        /// A click in the list leaves the focus, and so the typing, with the editor.
+        /// </summary>
+        private void list_GotFocus(object sender, EventArgs e)
         {
-            list.Visible = false;
+            editor.BeginInvoke(new MethodInvoker(delegate { editor.Focus(); }));
+        }
+
+        /// <summary>
+        /// The list closes when the focus leaves the editor for anything but the list.
+        /// </summary>
+        private void editor_LostFocus(object sender, EventArgs e)
+        {
+            if (list.Visible)
+                editor.BeginInvoke(new MethodInvoker(delegate { list.Visible = list.Focused || editor.Focused; }));
         }
 
         private void list_DrawItem(object sender, DrawItemEventArgs e)

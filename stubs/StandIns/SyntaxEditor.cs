@@ -164,6 +164,12 @@ namespace ActiproSoftware.SyntaxEditor
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
+            if (IntelliPrompt.MemberList.ProcessKey(e.KeyData))
+            {
+                e.Handled = true;
+                e.SuppressKeyPress = true;
+                return;
+            }
             KeyTypingEventArgs typing = new KeyTypingEventArgs(e.KeyData);
             if (KeyTyping != null)
                 KeyTyping(this, typing);
@@ -178,6 +184,7 @@ namespace ActiproSoftware.SyntaxEditor
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
+            IntelliPrompt.MemberList.ProcessChar(e.KeyChar);
             base.OnKeyPress(e);
             if (e.Handled)
                 return;
@@ -210,6 +217,7 @@ namespace ActiproSoftware.SyntaxEditor
         {
             Document.UndoRedo.Record(Text);
             Document.Outlining.Refresh();
+            IntelliPrompt.MemberList.SelectTypedWord();
             base.OnTextChanged(e);
         }
     }

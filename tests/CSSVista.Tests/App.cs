@@ -170,7 +170,8 @@ namespace CSSVista.Tests
         /// </summary>
         public static void TypeKey(Control control, char key)
         {
-            typeof(Control).GetMethod("OnKeyPress", Private).Invoke(control, new object[] { new KeyPressEventArgs(key) });
+            Message message = Message.Create(control.Handle, 0x102, (IntPtr)key, IntPtr.Zero);
+            typeof(Control).GetMethod("WndProc", Private).Invoke(control, new object[] { message });
         }
 
         public static void PressKey(Control control, Keys key)

@@ -25,11 +25,20 @@ namespace CSSVista.Tests
                     Assert.True(list.Visible);
                     Assert.Equal("azimuth", list.Items[0].ToString());
 
-                    list.SelectedIndex = list.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf("color");
-                    App.PressKey(list, Keys.Enter);
+                    foreach (char key in "col")
+                        App.TypeKey(editor, key);
+                    Assert.Equal("h2 {col", editor.Text);
+                    Assert.Equal("color", list.SelectedItem.ToString());
+                    App.PressKey(editor, Keys.Enter);
                     Assert.False(list.Visible);
                     Assert.Equal("h2 {color", editor.Text);
                     Assert.Equal(9, editor.SelectionStart);
+
+                    App.TypeKey(editor, ';');
+                    Assert.True(list.Visible);
+                    App.TypeKey(editor, ':');
+                    Assert.False(list.Visible);
+                    Assert.Equal("h2 {color;:", editor.Text);
                 }
             });
         }
