@@ -229,7 +229,10 @@ namespace CSSEditor
         private void css_KeyUp(object sender, KeyEventArgs e)
         {
 
-            updateCSS();
+            if (autoRefresh == true)
+            {
+                updateCSS();
+            }
 
         }
 
@@ -1124,7 +1127,7 @@ namespace CSSEditor
                             memberList.Add(new ActiproSoftware.SyntaxEditor.IntelliPromptMemberListItem("textarea", memberListClassImageIndex, null, "textarea>", "</textarea>"));
                             memberList.Add(new ActiproSoftware.SyntaxEditor.IntelliPromptMemberListItem("tfoot", memberListClassImageIndex, null, "tfoot>", "</tfoot>"));
                             memberList.Add(new ActiproSoftware.SyntaxEditor.IntelliPromptMemberListItem("th", memberListClassImageIndex, null, "th>", "</th>"));
-                            memberList.Add(new ActiproSoftware.SyntaxEditor.IntelliPromptMemberListItem("thead", memberListClassImageIndex, null, "thead", "</thead>"));
+                            memberList.Add(new ActiproSoftware.SyntaxEditor.IntelliPromptMemberListItem("thead", memberListClassImageIndex, null, "thead>", "</thead>"));
                             memberList.Add(new ActiproSoftware.SyntaxEditor.IntelliPromptMemberListItem("title", memberListClassImageIndex, null, "title>", "</title>"));
                             memberList.Add(new ActiproSoftware.SyntaxEditor.IntelliPromptMemberListItem("tr", memberListClassImageIndex, null, "tr>", "</tr>"));
                             memberList.Add(new ActiproSoftware.SyntaxEditor.IntelliPromptMemberListItem("tt", memberListClassImageIndex, null, "tt>", "</tt>"));
@@ -1489,13 +1492,13 @@ namespace CSSEditor
             //Try to open the connection.
             try
             {
-                // If opening fails, a message is shown but execution continues, so the later Fill
-                // may throw.
                 myConn.Open();
             }
             catch
             {
                 MessageBox.Show("CSSVista's data file has become corrupt or is missing. Please run the installer again to repair the installation.");
+                dataOut = new DataSet();
+                return false;
             }
 
 
@@ -1515,11 +1518,17 @@ namespace CSSEditor
             SqlDataAdapter myDA = new SqlDataAdapter(myComm);
 
             //Fill the dataset
-            myDA.Fill(myDS);
+            try
+            {
+                myDA.Fill(myDS);
+            }
+            finally
+            {
+                myConn.Close();
+            }
 
             //PassBack
             dataOut = myDS;
-            // Always returns true; callers cannot tell failure from an empty result by this value.
             return true;
         }
 
@@ -1528,7 +1537,10 @@ namespace CSSEditor
             // Each version menu item carries its version id in Tag as text.
             int versionId = int.Parse(((ToolStripMenuItem)sender).Tag.ToString());
             DataSet myDS = new DataSet();
-            getData("select * from CSSTextBoxContents where versionID = @versionID order by csscount", out myDS, new SqlParameter("@versionID", versionId));
+            if (getData("select * from CSSTextBoxContents where versionID = @versionID order by csscount", out myDS, new SqlParameter("@versionID", versionId)) == false)
+            {
+                return;
+            }
             int temp2;
             foreach (DataRow myDR in myDS.Tables[0].Rows)
             {
