@@ -1151,8 +1151,12 @@ namespace CSSEditor
         /// <param name="action">An AppAction that indicates which command operation to execute.</param>
         private void ExecuteAppAction(AppAction action)
         {
-            // Assumes a stylesheet tab is selected and its first control is the editor; with no
-            // tab selected this throws.
+            // Works on the selected stylesheet tab's editor; before CSS editing has given the page's
+            // sheets their tabs there is none, and nothing is done.
+            if (cssTabs.TabPages.Count == 0)
+            {
+                return;
+            }
             ActiproSoftware.SyntaxEditor.SyntaxEditor currentEditor = (ActiproSoftware.SyntaxEditor.SyntaxEditor)cssTabs.SelectedTab.Controls[0];
 
             switch (action)

@@ -21,6 +21,10 @@ namespace CSSVista.Tests
                     server.Files["a.css"] = "p { color: red; } /* Red */";
                     using (App app = App.StartOn(server.Address + "page.html"))
                     {
+                        // Before Edit CSS there are no sheets to search: Ctrl+F does nothing.
+                        app.Shortcut(Keys.Control | Keys.F);
+                        Assert.Empty(Application.OpenForms.OfType<FindReplaceForm>());
+
                         app.EditCSS();
                         app.Shortcut(Keys.Control | Keys.F);
                         FindReplaceForm find = Application.OpenForms.OfType<FindReplaceForm>().Single();
