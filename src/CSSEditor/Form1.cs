@@ -1488,7 +1488,6 @@ namespace CSSEditor
         {
             //Create a connection to the database
             SqlConnection myConn = new SqlConnection();
-            CSSVista.UserSettings myUserSettings = new CSSVista.UserSettings();
             // The connection string is read from the setting's default value, not from the current
             // user's value.
             myConn.ConnectionString = CSSVista.Properties.Settings.Default.Properties["CSSVistaConnectionString"].DefaultValue.ToString();
@@ -1540,18 +1539,16 @@ namespace CSSEditor
         {
             // Each version menu item carries its version id in Tag as text.
             int versionId = int.Parse(((ToolStripMenuItem)sender).Tag.ToString());
-            DataSet myDS = new DataSet();
+            DataSet myDS;
             if (getData("select * from CSSTextBoxContents where versionID = @versionID order by csscount", out myDS, new SqlParameter("@versionID", versionId)) == false)
             {
                 return;
             }
-            int temp2;
             foreach (DataRow myDR in myDS.Tables[0].Rows)
             {
-                temp2 = int.Parse(myDR["csscount"].ToString());
                 // The stored csscount indexes directly into cssTextBoxes, so a stored count with
                 // no editor at that slot fails.
-                cssTextBoxes[temp2].Text = myDR["csstext"].ToString();
+                cssTextBoxes[int.Parse(myDR["csscount"].ToString())].Text = myDR["csstext"].ToString();
             }
 
             //Version History - Make this one have the checkmark next to it.
