@@ -1400,7 +1400,7 @@ namespace CSSEditor
 
                 case AppAction.SearchFindReplace:
                     // Show the find and replace form
-                    FindReplaceForm findReplaceForm = new FindReplaceForm(this, cssTextBoxes, (ActiproSoftware.SyntaxEditor.SyntaxEditor)cssTabs.SelectedTab.Controls[0], findReplaceOptions);
+                    FindReplaceForm findReplaceForm = new FindReplaceForm(this, cssTextBoxes, currentEditor, findReplaceOptions);
                     findReplaceForm.Show();
                     break;
 
@@ -1616,14 +1616,14 @@ namespace CSSEditor
                 // The inline style element is rewritten only while its text, ignoring
                 // newlines, carriage returns and tabs, still matches what was recorded
                 // last time; any other difference sends it down the import-only branch.
-                if ((mozElements[a] != null) && (mozElements[a].tagName.ToLower() == "style") && (mozElements[a] != null) && (mozElements[a].innerHTML.Replace("\n", "").Replace("\r", "").Replace("\t", "") == cssOrigInnerHTML[a].Replace("\n", "").Replace("\r", "").Replace("\t", "")))
+                if ((mozElements[a] != null) && (mozElements[a].tagName.ToLower() == "style") && (mozElements[a].innerHTML.Replace("\n", "").Replace("\r", "").Replace("\t", "") == cssOrigInnerHTML[a].Replace("\n", "").Replace("\r", "").Replace("\t", "")))
                 {
                     try
                     {
                         // At most one import is kept on the sheet stored in the editor's
                         // Tag: the old one at index 0 is removed before the new file is
                         // added at index 0.
-                        if (((mshtml.IHTMLStyleSheetsCollection)((mshtml.IHTMLStyleSheet)cssTextBoxes[a].Tag).imports).length > 0)
+                        if (((mshtml.IHTMLStyleSheet)cssTextBoxes[a].Tag).imports.length > 0)
                             ((mshtml.IHTMLStyleSheet)cssTextBoxes[a].Tag).removeImport(0);
                         ((mshtml.IHTMLStyleSheet)cssTextBoxes[a].Tag).addImport(@"file:///" + cssURLs[a].Replace(@"\", @"/") + @"?NOCACHE" + rnd.Next(100, 99999), 0);
                         mozElements[a].innerHTML = cssBuffers[a];
@@ -1640,7 +1640,7 @@ namespace CSSEditor
                 {
                     try
                     {
-                        if (((mshtml.IHTMLStyleSheetsCollection)((mshtml.IHTMLStyleSheet)cssTextBoxes[a].Tag).imports).length > 0)
+                        if (((mshtml.IHTMLStyleSheet)cssTextBoxes[a].Tag).imports.length > 0)
                             ((mshtml.IHTMLStyleSheet)cssTextBoxes[a].Tag).removeImport(0);
                         ((mshtml.IHTMLStyleSheet)cssTextBoxes[a].Tag).addImport(@"file:///" + cssURLs[a].Replace(@"\", @"/") + @"?NOCACHE" + rnd.Next(100, 99999), 0);
                         try
@@ -1711,12 +1711,10 @@ namespace CSSEditor
         private void toolStripMenuItem21_Click(object sender, EventArgs e)
         {
             CSSVista.ValidatorForm VF = new CSSVista.ValidatorForm();
-            int locationInt = 0;
             foreach (TabPage myTabPage in cssTabs.TabPages)
             {
                 VF.HTMLPageURI = IE.Url.AbsoluteUri;
                 VF.mode = CSSVista.ValidatorForm.Mode.HTML;
-                locationInt++;
             }
             VF.Show();
         }
@@ -1724,12 +1722,10 @@ namespace CSSEditor
         private void validateLinksToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CSSVista.ValidatorForm VF = new CSSVista.ValidatorForm();
-            int locationInt = 0;
             foreach (TabPage myTabPage in cssTabs.TabPages)
             {
                 VF.HTMLPageURI = IE.Url.AbsoluteUri;
                 VF.mode = CSSVista.ValidatorForm.Mode.LINKS;
-                locationInt++;
             }
             VF.Show();
         }
